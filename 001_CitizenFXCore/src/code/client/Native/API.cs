@@ -4,6 +4,8 @@ namespace CitizenFX.Core.Native
 {
     public static partial class API
     {
+        internal static NativeApi nativeApi = new NativeApi();
+
         public static void SetModelHeadlightConfiguration(uint modelHash, float ratePerSecond, float headlightRotation, bool invertRotation) { nativeApi.ResetContext(); nativeApi.PushArg(modelHash); nativeApi.PushArg(ratePerSecond); nativeApi.PushArg(headlightRotation); nativeApi.PushArg(invertRotation); nativeApi.Invoke(2137754997ul, "SetModelHeadlightConfiguration"); }
         public static void SetMountedWeaponTarget(int shootingPed, int targetPed, int targetVehicle, float x, float y, float z) { nativeApi.ResetContext(); nativeApi.PushArg(shootingPed); nativeApi.PushArg(targetPed); nativeApi.PushArg(targetVehicle); nativeApi.PushArg(x); nativeApi.PushArg(y); nativeApi.PushArg(z); nativeApi.Invoke(2795762852970208391ul, "SetMountedWeaponTarget"); }
         public static void SetMouseCursorStyle(int style) { nativeApi.ResetContext(); nativeApi.PushArg(style); nativeApi.Invoke(3525116867899068388ul, "SetMouseCursorStyle"); }

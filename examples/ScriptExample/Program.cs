@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+using CitizenFX.Base;
+using CitizenFX.Core;
+using CitizenFX.Core.Native;
+using ServerNatives = CitizenFX.Server.Native.NativesImpl;
+
+namespace ScriptExample
+{
+	public static unsafe class Program
+	{
+		public static void Main()
+		{
+			// The game's part: the natives this script calls.
+			NativeApi.Register(5950750568264926989UL, args => new object[] { 21 });
+			NativeApi.Register(207211564130977123UL, args => new object[] { true, 1042 });
+			ScriptInterface.RegisterNative(0x1647f1cb, (data, size) =>
+			{
+				*(float*)&data[0] = 12.5f;
+				*(float*)&data[1] = -40f;
+				*(float*)&data[2] = 71.25f;
+			});
+			ScriptInterface.RegisterNative(0xbd7bebc5, (data, size) => data[0] = (ulong)Marshal.StringToCoTaskMemUTF8($"player {data[0]}"));
+
+			// The script's part.
+			Console.WriteLine($"API.GetClockHours() = {API.GetClockHours()}");
+
+			int ped = 0;
+			bool found = API.GetClosestPed(100f, 200f, 30f, 15f, true, false, ref ped, false, false, -1);
+			Console.WriteLine($"API.GetClosestPed(...) = {found}, outPed = {ped}");
+
+			Vector3 position = ServerNatives.Vector3_0x1647f1cb(7);
+			Console.WriteLine($"server Vector3_0x1647f1cb(7) = ({position.X}, {position.Y}, {position.Z})");
+			Console.WriteLine($"server OutString_0xbd7bebc5(3) = {ServerNatives.OutString_0xbd7bebc5(3)}");
+		}
+	}
+}
