@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using CitizenFX.Base;
 using CitizenFX.Core;
 using CitizenFX.Core.Native;
+using CitizenFX.DalraVik.Native;
 using ServerNatives = CitizenFX.Server.Native.NativesImpl;
 
 namespace ScriptExample
@@ -14,6 +15,11 @@ namespace ScriptExample
 			// The game's part: the natives this script calls.
 			NativeApi.Register(5950750568264926989UL, args => new object[] { 21 });
 			NativeApi.Register(207211564130977123UL, args => new object[] { true, 1042 });
+			ScriptInterface.RegisterNative(0x414641C26E105898, (data, size) =>
+			{
+				*(ulong*)data[1] = 2048;
+				data[0] = 1;
+			});
 			ScriptInterface.RegisterNative(0x1647f1cb, (data, size) =>
 			{
 				*(float*)&data[0] = 12.5f;
@@ -28,6 +34,10 @@ namespace ScriptExample
 			int ped = 0;
 			bool found = API.GetClosestPed(100f, 200f, 30f, 15f, true, false, ref ped, false, false, -1);
 			Console.WriteLine($"API.GetClosestPed(...) = {found}, outPed = {ped}");
+
+			ulong evadingEntity = 0;
+			ulong evading = NativesImpl.ulong_0x414641C26E105898(1042, ref evadingEntity);
+			Console.WriteLine($"NativesImpl.ulong_0x414641C26E105898(1042, ref evadingEntity) = {evading}, evadingEntity = {evadingEntity}");
 
 			Vector3 position = ServerNatives.Vector3_0x1647f1cb(7);
 			Console.WriteLine($"server Vector3_0x1647f1cb(7) = ({position.X}, {position.Y}, {position.Z})");

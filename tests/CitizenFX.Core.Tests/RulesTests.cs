@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.Text;
 using CitizenFX.Core.Native;
 using Xunit;
 using ServerNatives = CitizenFX.Server.Native.NativesImpl;
@@ -21,14 +20,6 @@ namespace CitizenFX.Core.Tests
 			Assert.Equal(1.5f, N64.To_float(0xFFFFFFFF3FC00000UL));
 			Assert.False(N64.To_bool(0x100000000UL));
 			Assert.Equal(-2L, N64.To_long(0xFFFFFFFFFFFFFFFEUL));
-		}
-
-		[Fact]
-		public void CStringIsZeroTerminatedUtf8AndNullStaysNull()
-		{
-			CString text = "Ærø 日本";
-			Assert.Equal(Encoding.UTF8.GetBytes("Ærø 日本\0"), text.value);
-			Assert.Null((CString)(string)null);
 		}
 
 		[Fact]

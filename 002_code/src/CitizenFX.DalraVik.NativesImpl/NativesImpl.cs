@@ -4,7 +4,6 @@ using CitizenFX.Core;
 
 namespace CitizenFX.DalraVik.Native
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public static partial class NativesImpl
     {
         [SecuritySafeCritical]

@@ -9,7 +9,6 @@ using static CitizenFX.Core.Native.API;
 
 namespace CitizenFX.DalraVik.Native
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public static partial class NativesImpl
 	{
 		[SecuritySafeCritical]

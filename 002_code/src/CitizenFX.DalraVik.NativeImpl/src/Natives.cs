@@ -10,7 +10,6 @@ using CitizenFX.Core;
 
 namespace CitizenFX.DalraVik.Native
 {
-    [EditorBrowsable( EditorBrowsableState.Never )]
     public static partial class NativesImpl
 	{
 	  [SecuritySafeCritical]

@@ -7,7 +7,6 @@ using CitizenFX.Core;
 
 namespace CitizenFX.DalraVik.Native
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public static partial class NativesImpl
     {
         [SecuritySafeCritical]
