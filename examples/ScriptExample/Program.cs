@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using CitizenFX.Base;
 using CitizenFX.Core;
@@ -20,6 +21,14 @@ namespace ScriptExample
 				*(ulong*)data[1] = 2048;
 				data[0] = 1;
 			});
+			ScriptInterface.RegisterNative(0x1f3ac778, (data, size) => data[0] = (ulong)Marshal.PtrToStringUTF8((IntPtr)data[0]).Length);
+			var array = new List<int>();
+			ScriptInterface.RegisterNative(0xCABDB751D86FE93B, (data, size) =>
+			{
+				*(ulong*)data[0] = 1;
+				array.Add((int)data[1]);
+			});
+			ScriptInterface.RegisterNative(0x065DB281590CEA2D, (data, size) => data[0] = (ulong)array.Count);
 			ScriptInterface.RegisterNative(0x1647f1cb, (data, size) =>
 			{
 				*(float*)&data[0] = 12.5f;
@@ -38,6 +47,13 @@ namespace ScriptExample
 			ulong evadingEntity = 0;
 			ulong evading = NativesImpl.ulong_0x414641C26E105898(1042, ref evadingEntity);
 			Console.WriteLine($"NativesImpl.ulong_0x414641C26E105898(1042, ref evadingEntity) = {evading}, evadingEntity = {evadingEntity}");
+
+			Console.WriteLine($"Natives.CreateRuntimeTxd(\"my_textures\") = {Natives.CreateRuntimeTxd("my_textures")}");
+
+			long arrayData = 0;
+			Natives.DataarrayAddInt(ref arrayData, 10);
+			Natives.DataarrayAddInt(ref arrayData, 20);
+			Console.WriteLine($"Natives.DataarrayGetCount(ref arrayData) = {Natives.DataarrayGetCount(ref arrayData)}, arrayData = {arrayData}");
 
 			Vector3 position = ServerNatives.Vector3_0x1647f1cb(7);
 			Console.WriteLine($"server Vector3_0x1647f1cb(7) = ({position.X}, {position.Y}, {position.Z})");
