@@ -9,12 +9,10 @@ namespace CitizenFX.Core.Native
 		public static ulong Val(int value) => unchecked((uint)value);
 		public static ulong Val(uint value) => value;
 		public static ulong Val(long value) => unchecked((ulong)value);
-		public static ulong Val(ulong value) => value;
 		public static ulong Val(float value) => *(uint*)&value;
 
 		public static bool To_bool(ulong value) => (uint)value != 0;
 		public static int To_int(ulong value) => unchecked((int)value);
-		public static uint To_uint(ulong value) => unchecked((uint)value);
 		public static long To_long(ulong value) => unchecked((long)value);
 		public static float To_float(ulong value)
 		{
